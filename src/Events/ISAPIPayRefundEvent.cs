@@ -1,0 +1,29 @@
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Entities.Events;
+
+namespace VALNEVIK.Huxley.Services.API.Events
+{
+    /// <summary>
+    /// Docs
+    /// </summary>
+    public interface ISAPIPayRefundEvent : ISAPIBaseTransferEvent, IPayRefundEvent, ICloneable<ISAPIPayRefundEvent>
+    {
+        /// <summary>
+        /// Docs
+        /// </summary>
+        void Reverse();
+
+        /// <summary>
+        /// Docs
+        /// </summary>
+        int? ReversedPayRefundEventId { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether this instance has been deposited
+        /// </summary>
+        /// <value>
+        /// 	<c>true</c> if this instance has been deposited; otherwise, <c>false</c> (this value can be <c>null</c>).
+        /// </value>
+        bool? IsDeposited { get; set; }
+    }
+}
