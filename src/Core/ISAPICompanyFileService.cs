@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Logging;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Helpers.NewCompanyFileService;
 using VALNEVIK.Huxley.VersionIndependent.Utilities;

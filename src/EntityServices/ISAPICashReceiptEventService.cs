@@ -4,8 +4,6 @@ using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.EntityManagement.Generic;
-using VALNEVIK.Huxley.API.EntityManagement.Lookups;
-using VALNEVIK.Huxley.API.EntityManagement.Reporting.Search;
 using VALNEVIK.Huxley.API.Services.Accounting;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.Services.API.Core;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.EntityManagement.Generic;
-using VALNEVIK.Huxley.API.EntityManagement.Lookups;
-using VALNEVIK.Huxley.API.EntityManagement.Reporting.Search;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.EventTemplates;
 using VALNEVIK.Huxley.Services.API.Core;

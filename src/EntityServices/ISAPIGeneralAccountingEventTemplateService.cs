@@ -2,8 +2,6 @@ using System;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.EntityManagement.Generic;
-using VALNEVIK.Huxley.API.EntityManagement.Lookups;
-using VALNEVIK.Huxley.API.EntityManagement.Reporting.Search;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.EventTemplates;
 using VALNEVIK.Huxley.Services.API.Core;

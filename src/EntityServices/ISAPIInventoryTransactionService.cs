@@ -6,20 +6,12 @@ using System.Linq;
 
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Exceptions;
 using VALNEVIK.Huxley.API.Services.Entities;
-using VALNEVIK.Huxley.Services.API.Audit;
-using VALNEVIK.Huxley.Services.API.Audit.Core;
 using VALNEVIK.Huxley.Services.API.Core;
 using VALNEVIK.Huxley.Services.API.Validation;
 using VALNEVIK.Huxley.Services.API.Entities;
 using VALNEVIK.Huxley.Services.API.Events;
-using VALNEVIK.Huxley.Services.API.Helpers;
-using VALNEVIK.Huxley.Services.API.Validation.Core;
-using VALNEVIK.Huxley.Services.API.Filters;
 
-using VALNEVIK.Huxley.Services.API.BackgroundJobs;
-using VALNEVIK.Huxley.Services.API.Entities.Reporting.StockAlert;
 using VALNEVIK.Huxley.Services.API.Entities.Reporting.FIFOReport;
 using Utils = VALNEVIK.Huxley.Services.API.Utilities.BusinessObjectUtilities;
 #endregion

@@ -6,23 +6,16 @@ using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Assets;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Exceptions;
 using VALNEVIK.Huxley.API.Services.Entities;
-using VALNEVIK.Huxley.API.Services.Filters;
-using VALNEVIK.Huxley.Services.API.Banking.TradingPartner;
-using VALNEVIK.Huxley.Services.API.BuildException.Analysis;
 using VALNEVIK.Huxley.Services.API.Core;
 using VALNEVIK.Huxley.Services.API.Entities;
 using VALNEVIK.Huxley.Services.API.Entities.Reporting.ItemHistory;
-using VALNEVIK.Huxley.Services.API.Helpers;
 using VALNEVIK.Huxley.Services.API.Utilities;
 using VALNEVIK.Huxley.Services.API.Validation;
-using VALNEVIK.Huxley.Services.API.Validation.Core;
 
 using Utils = VALNEVIK.Huxley.Services.API.Utilities.BusinessObjectUtilities;
 using LimitType = VALNEVIK.Huxley.API.Entities.LimitType;
 using ItemType = VALNEVIK.Huxley.API.Entities.ItemType;
-using VALNEVIK.Huxley.Services.API.BackgroundJobs;
 #endregion Using Directives
 
 namespace VALNEVIK.Huxley.Services.API.EntityServices

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Exceptions;
 using VALNEVIK.Huxley.API.Services.Entities;
-using VALNEVIK.Huxley.API.Services.Filters;
 using VALNEVIK.Huxley.Services.API.Core;
 
-using VALNEVIK.Huxley.Services.API.Helpers;
 #endregion
 
 namespace VALNEVIK.Huxley.Services.API.EntityServices

@@ -7,8 +7,8 @@ namespace VALNEVIK.Huxley.Services.API.EntityServices
 {
     public interface ISAPIUserAuditService : IUserAuditService
     {
-        ISAPIUserAudit GetNewItem();
-        ISAPIUserAudit InsertItem(ISAPIUserAudit userAuditEntry);
+        IUserAudit GetNewItem();
+        IUserAudit InsertItem(IUserAudit userAuditEntry);
         /// <summary>
         /// Returns a DateTime, not a nullable, so callers get a value even for a user with no audit
         /// record.

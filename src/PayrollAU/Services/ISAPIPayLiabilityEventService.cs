@@ -5,7 +5,6 @@ namespace VALNEVIK.Huxley.Services.API.PayrollAU.Services
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Entities.Queries;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Entities.PayrollAU.Queries;
 using VALNEVIK.Huxley.API.Enums;

@@ -5,13 +5,11 @@ namespace VALNEVIK.Huxley.Services.API.PayrollAU.Services
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Entities.Queries;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Entities.PayrollAU.Queries;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
-using VALNEVIK.Huxley.API.Entities.PayrollAU.Exceptions;
 using VALNEVIK.Huxley.Services.API.EventManagement;
 using VALNEVIK.Huxley.Services.API.Validation;
 

@@ -5,9 +5,7 @@ namespace VALNEVIK.Huxley.Services.API.PayrollAU.Services
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Entities.Queries;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
-using VALNEVIK.Huxley.API.Entities.PayrollAU.Exceptions;
 using VALNEVIK.Huxley.API.Entities.PayrollAU.Queries;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.Services.Core;

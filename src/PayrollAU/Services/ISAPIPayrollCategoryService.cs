@@ -1,0 +1,6 @@
+namespace VALNEVIK.Huxley.Services.API.PayrollAU.Services
+{
+    public interface ISAPIPayrollCategoryService<T>
+    {
+    }
+}

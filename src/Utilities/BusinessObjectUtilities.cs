@@ -1,0 +1,6 @@
+namespace VALNEVIK.Huxley.Services.API.Utilities
+{
+    public static class BusinessObjectUtilities
+    {
+    }
+}
