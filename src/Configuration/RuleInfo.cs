@@ -66,9 +66,7 @@ namespace VALNEVIK.Huxley.Services.API.Configuration
 
         public override int GetHashCode()
         {
-            // Hashes the parameters by reference while equality compares them element by element,
-            // so equal instances holding different parameter collections can hash differently.
-            return IsActive.GetHashCode() ^ (Parameters != null? Parameters.GetHashCode() : 0);
+            return IsActive.GetHashCode() ^ (Parameters != null? Parameters.Aggregate(0, (hash, parameter) => hash * 31 + EqualityComparer<RuleParameter>.Default.GetHashCode(parameter)) : 0);
         }
 
         // Operator overloads

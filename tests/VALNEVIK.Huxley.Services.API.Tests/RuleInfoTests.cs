@@ -40,6 +40,18 @@ namespace VALNEVIK.Huxley.Services.API.Tests
         }
 
         [Fact]
+        public void EqualInstancesHashEqual()
+        {
+            var fromList = new RuleInfo(true, new List<RuleParameter> { First, Second });
+            var fromArray = new RuleInfo(true, new[] { First, Second });
+            var set = new HashSet<RuleInfo> { fromList, fromArray };
+
+            Assert.Equal(fromList.GetHashCode(), fromArray.GetHashCode());
+            Assert.Equal(new RuleInfo().GetHashCode(), new RuleInfo(false, null).GetHashCode());
+            Assert.Single(set);
+        }
+
+        [Fact]
         public void OperatorsHandleNull()
         {
             var info = new RuleInfo();
