@@ -78,7 +78,7 @@ namespace VALNEVIK.Huxley.Services.API.Configuration
 
         public static bool operator !=(RuleInfo info1, RuleInfo info2)
         {
-            return !((info1 == info2));
+            return !(info1 == info2);
         }
 
         private static bool MemberEquality(RuleInfo info1, RuleInfo info2)
