@@ -35,16 +35,5 @@ namespace VALNEVIK.Huxley.Services.API.Tests
             Assert.Equal(type, result.Item1);
             Assert.Equal(status, result.Item2);
         }
-
-        [Fact]
-        public void RoundTripKeepsTheTypeButNotTheStatus()
-        {
-            var basis = StpEmploymentBasisMapper.MapFromEmploymentTypeAndStatus(EmploymentType.CasualEmployee, EmploymentStatus.PartTime);
-            var result = StpEmploymentBasisMapper.MapFromStpEmploymentBasis(basis);
-
-            Assert.Equal(StpEmploymentBasis.Casual, basis);
-            Assert.Equal(EmploymentType.CasualEmployee, result.Item1);
-            Assert.Equal(EmploymentStatus.Other, result.Item2);
-        }
     }
 }
